@@ -1,0 +1,27 @@
+namespace Privevex.Noah.JournalModule.API.Service
+{
+    using JournalModule.API.Service;
+    using Microsoft.Practices.Prism.Modularity;
+    using Microsoft.Practices.Prism.Regions;
+    using Microsoft.Practices.Unity;
+    using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// Prism constructs this module through Unity, which supplies the container, and then calls
+    /// Initialize when the module catalog loads it.
+    /// </summary>
+    public class ServiceModule : IModule
+    {
+        private IUnityContainer _container;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ServiceModule(IUnityContainer container)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Initialize()
+        {
+        }
+    }
+}
