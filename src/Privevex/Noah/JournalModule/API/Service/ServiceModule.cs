@@ -2,8 +2,7 @@ namespace Privevex.Noah.JournalModule.API.Service
 {
     using JournalModule.API.Service;
     using Microsoft.Practices.Prism.Modularity;
-    using Microsoft.Practices.Prism.Regions;
-    using Microsoft.Practices.Unity;
+    using Unity;
     using System.Runtime.CompilerServices;
 
     /// <summary>
@@ -17,11 +16,13 @@ namespace Privevex.Noah.JournalModule.API.Service
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ServiceModule(IUnityContainer container)
         {
+            _container = container;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Initialize()
         {
+            _container.RegisterInstance(global::JournalModule.API.Service.Properties.Settings.Default);
         }
     }
 }
