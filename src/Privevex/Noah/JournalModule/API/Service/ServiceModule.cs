@@ -1,6 +1,5 @@
 namespace Privevex.Noah.JournalModule.API.Service
 {
-    using JournalModule.API.Service;
     using Microsoft.Practices.Prism.Modularity;
     using Unity;
     using System.Runtime.CompilerServices;
